@@ -22,4 +22,3 @@ namespace DataContract {
 		private static System.Data.Linq.Mapping.MappingSource mappingSource = new System.Data.Linq.Mapping.AttributeMappingSource();
 	}
 }
-#pragma warning restore 1591
